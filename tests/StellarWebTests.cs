@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using SolreTec.Internal.Proto.StellarWeb;
